@@ -1,0 +1,4 @@
+public class UniversalController : Singleton<UniversalController>
+{
+    public EnemyPlacement enemy_placement;
+}
